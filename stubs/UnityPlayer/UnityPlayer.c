@@ -105,7 +105,10 @@ static void record_value(const value *v)
     case 'c':
         unit = (utf16)v->number;
         append("'");
-        append_units(&unit, 1);
+        if (unit)
+            append_units(&unit, 1);
+        else
+            append("\\0"); /* the record ends at its first NUL */
         append("'");
         return;
     case 'b': snprintf(text, sizeof text, v->number ? "true" : "false"); break;
