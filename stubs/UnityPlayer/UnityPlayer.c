@@ -3,9 +3,9 @@
  * networking or platform services. It exports every entry point that InternalCalls.PInvokeCalls declares, so that
  * each InternalCalls method runs here; each entry point records its call and answers without making anything up:
  *  - the answer is the value last given to the same member of the same object. The member is the entry point's name
- *    less its verb (Get, Set, TrySet, get, set), so AudioSource_Set_Custom_PropLoop and AudioSource_Get_Custom_PropLoop meet;
- *    the object is the call's first object pointer, none where it has none. Every call but a Get gives its arguments;
- *    a kept value answers only a call that asks for the same type;
+ *    less its verb (Get, Set, TrySet, get, set), so AudioSource_Set_Custom_PropLoop and AudioSource_Get_Custom_PropLoop
+ *    meet; the object is the call's first object pointer, none where it has none. Every call but a Get gives its
+ *    arguments; a kept value answers only a call that asks for the same type;
  *  - where nothing was given, the answer is the call's own last argument of the answer's type; else zero, NULL or a
  *    zeroed struct. A GC handle is never kept (the proxy releases it when the call returns), so a handle answer is
  *    a handle of the same call.
@@ -28,6 +28,14 @@ static const struct { char kind; const char *name; size_t size; } structs[] = {
     {'M', "Matrix4x4", 64}, {'O', "OffMeshLinkData", 28}, {'Q', "Quaternion", 16}, {'Y', "Ray", 24},
     {'R', "Rect", 16}, {'X', "Touch", 28}, {'I', "TreeInstance", 28}, {'V', "Vector3", 12}, {'F', "Vector4", 16},
 };
+
+static size_t struct_of(char kind)
+{
+    size_t i = 0;
+    while (structs[i].kind != kind)
+        i++;
+    return i;
+}
 
 /* One argument or answer. Kinds: o object pointer, p other pointer, s string, h GC handle, i int, u uint,
    w ushort, c char, b bool, f float, d double, l long, q ulong, v nothing; a capital letter is a struct above,
@@ -88,7 +96,6 @@ static char type_of(char kind)
 static void record_value(const value *v)
 {
     char text[64];
-    size_t i;
     utf16 unit;
     switch (v->kind) {
     case 'o': case 'p': snprintf(text, sizeof text, "0x%llx", (unsigned long long)(uintptr_t)v->pointer); break;
@@ -115,10 +122,7 @@ static void record_value(const value *v)
     case 'u': case 'w': case 'q': snprintf(text, sizeof text, "%llu", (unsigned long long)v->number); break;
     case 'f': case 'd': snprintf(text, sizeof text, "%g", v->real); break;
     case 'i': case 'l': snprintf(text, sizeof text, "%lld", (long long)v->number); break;
-    default:
-        for (i = 0; structs[i].kind != v->kind; i++)
-            ;
-        snprintf(text, sizeof text, "out %s", structs[i].name);
+    default: snprintf(text, sizeof text, "out %s", structs[struct_of(v->kind)].name);
     }
     append(text);
 }
@@ -202,14 +206,10 @@ static void call(const char *name, const char *kinds, void *answer, ...)
     append(")\n");
 
     for (i = 0; i < count; i++)
-        if (args[i].kind >= 'A' && args[i].kind <= 'Z' && args[i].pointer) {
-            size_t s;
-            for (s = 0; structs[s].kind != args[i].kind; s++)
-                ;
-            memset(args[i].pointer, 0, structs[s].size);
-        } else if (!getter && args[i].kind != 'h' && args[i].kind >= 'a') {
+        if (args[i].kind >= 'A' && args[i].kind <= 'Z' && args[i].pointer)
+            memset(args[i].pointer, 0, structs[struct_of(args[i].kind)].size);
+        else if (!getter && args[i].kind != 'h' && args[i].kind >= 'a')
             keep(member, object, &args[i]);
-        }
 
     if (kinds[0] == 'v')
         return;
