@@ -202,14 +202,14 @@ namespace UnityEngineProxy.Tests
         {
             var download = new object();
 
-            InternalCalls.WWW_CUSTOM_InitWWW(download, "http://localhost/level.bundle", new byte[] { 1, 2 }, null);
+            InternalCalls.WWW_CUSTOM_InitWWW(download, "http://localhost/level.bundle", new byte[] { 1, 2 }, new[] { "Accept", "*/*" });
             var connection = InternalCalls.NetworkTransport_CUSTOM_ConnectToNetworkPeer(
                 1, "localhost", 7777, 0, 3, 0xFFFFFFFFFFUL, 42UL, 65535, 1000, 1.5f, System.IntPtr.Zero);
 
             Assert.Equal(1000, connection);
             Assert.Equal(new[]
             {
-                "WWW_CUSTOM_InitWWW(handle, \"http://localhost/level.bundle\", handle, handle 0)",
+                "WWW_CUSTOM_InitWWW(handle, \"http://localhost/level.bundle\", handle, handle)",
                 "NetworkTransport_CUSTOM_ConnectToNetworkPeer(1, \"localhost\", 7777, 0, 3, 1099511627775, 42, 65535, 1000, 1.5, 0x0)",
             }, Engine.Calls());
         }
@@ -218,6 +218,7 @@ namespace UnityEngineProxy.Tests
         public void ApplicationSettingsAndAssets()
         {
             InternalCalls.PlayerPrefs_CUSTOM_TrySetFloat("volume", 0.75f);
+            InternalCalls.PlayerPrefs_CUSTOM_TrySetFloat("brightness", 0.5f);
             InternalCalls.Caching_Set_Custom_PropMaximumAvailableDiskSpace(1L << 40);
 
             Assert.Equal(0.75f, InternalCalls.PlayerPrefs_CUSTOM_GetFloat("volume", 1f));
@@ -226,6 +227,7 @@ namespace UnityEngineProxy.Tests
             Assert.Equal(new[]
             {
                 "PlayerPrefs_CUSTOM_TrySetFloat(\"volume\", 0.75)",
+                "PlayerPrefs_CUSTOM_TrySetFloat(\"brightness\", 0.5)",
                 "Caching_Set_Custom_PropMaximumAvailableDiskSpace(1099511627776)",
                 "PlayerPrefs_CUSTOM_GetFloat(\"volume\", 1)",
                 "Caching_Get_Custom_PropMaximumAvailableDiskSpace()",

@@ -2,10 +2,13 @@
  * Stand-in for Unity's native player, "UnityPlayer": not the engine. It has no physics, rendering, audio, maths,
  * networking or platform services. It exports every entry point that InternalCalls.PInvokeCalls declares, so that
  * each InternalCalls method runs here; each entry point records its call and answers without making anything up:
- *  - the answer is the value last given to the same member of the same object. The member is the entry point's name
- *    less its verb (Get, Set, TrySet, get, set), so AudioSource_Set_Custom_PropLoop and AudioSource_Get_Custom_PropLoop
- *    meet; the object is the call's first object pointer, none where it has none. Every call but a Get gives its
- *    arguments; a kept value answers only a call that asks for the same type;
+ *  - every call but a Get gives its arguments: each is kept under the member and the call's arguments before it
+ *    (object pointers among them; GC handles, other pointers and struct answers left out, as they differ from call
+ *    to call). The member is the entry point's name less its verb (Get, Set, TrySet, get, set), so
+ *    AudioSource_Set_Custom_PropLoop and AudioSource_Get_Custom_PropLoop meet;
+ *  - the answer is the kept value of the member and of the answer's type whose arguments are the longest run of the
+ *    call's own leading arguments, so PlayerPrefs_CUSTOM_GetFloat("volume", 1) meets TrySetFloat("volume", ...) and
+ *    Animator_CUSTOM_GetFloatString(animator, "Speed") meets SetFloatString(animator, "Speed", ...) of that animator;
  *  - where nothing was given, the answer is the call's own last argument of the answer's type; else zero, NULL or a
  *    zeroed struct. A GC handle is never kept (the proxy releases it when the call returns), so a handle answer is
  *    a handle of the same call.
@@ -42,7 +45,7 @@ static size_t struct_of(char kind)
    given as the pointer that the answer is written through. */
 typedef struct { char kind; int64_t number; double real; void *pointer; } value;
 
-typedef struct kept { struct kept *next; char *member; void *object; value value; } kept;
+typedef struct kept { struct kept *next; char *member; int length; value *key; value value; } kept;
 static kept *store;
 
 static utf16 *record;
@@ -146,38 +149,67 @@ static int member_of(const char *name, char *member)
     return (found[1] | 32) == 'g';
 }
 
-static kept *find(const char *member, void *object, char type)
+/* A value to keep: a string is copied, as the caller's text is gone when the call returns. */
+static value copy_of(const value *v)
 {
-    kept *k;
-    for (k = store; k; k = k->next)
-        if (k->object == object && type_of(k->value.kind) == type && !strcmp(k->member, member))
-            return k;
-    return NULL;
+    value copy = *v;
+    if (v->kind == 's')
+        copy.pointer = copy_text(v->pointer);
+    return copy;
 }
 
-static void keep(const char *member, void *object, const value *v)
+static int same(const value *a, const value *b)
 {
-    kept *k = find(member, object, type_of(v->kind));
+    if (a->kind != b->kind)
+        return 0;
+    if (a->kind == 's')
+        return a->pointer && b->pointer ? text_length(a->pointer) == text_length(b->pointer)
+            && !memcmp(a->pointer, b->pointer, text_length(a->pointer) * sizeof(utf16)) : a->pointer == b->pointer;
+    return a->kind == 'f' || a->kind == 'd' ? a->real == b->real : a->number == b->number && a->pointer == b->pointer;
+}
+
+/* The kept value of the member and type whose arguments are the longest run of the given leading arguments; with
+   exact, only the one whose arguments are all of them. */
+static kept *find(const char *member, const value *key, int length, char type, int exact)
+{
+    kept *k, *best = NULL;
+    int i;
+    for (k = store; k; k = k->next) {
+        if (type_of(k->value.kind) != type || strcmp(k->member, member) || k->length > length
+            || (exact && k->length != length) || (best && k->length <= best->length))
+            continue;
+        for (i = 0; i < k->length && same(&k->key[i], &key[i]); i++)
+            ;
+        if (i == k->length)
+            best = k;
+    }
+    return best;
+}
+
+static void keep(const char *member, const value *key, int length, const value *v)
+{
+    kept *k = find(member, key, length, type_of(v->kind), 1);
+    int i;
     if (!k) {
         k = calloc(1, sizeof *k);
         k->member = strdup(member);
-        k->object = object;
+        k->length = length;
+        k->key = calloc(length + 1, sizeof(value));
+        for (i = 0; i < length; i++)
+            k->key[i] = copy_of(&key[i]);
         k->next = store;
         store = k;
     } else if (k->value.kind == 's') {
         free(k->value.pointer);
     }
-    k->value = *v;
-    if (v->kind == 's')
-        k->value.pointer = copy_text(v->pointer);
+    k->value = copy_of(v);
 }
 
 static void call(const char *name, const char *kinds, void *answer, ...)
 {
-    value args[32], found = {0};
+    value args[32], key[32], found = {0};
     char member[256];
-    void *object = NULL;
-    int count = 0, i, getter = member_of(name, member);
+    int count = 0, length = 0, i, getter = member_of(name, member);
     kept *k;
     va_list list;
 
@@ -196,8 +228,6 @@ static void call(const char *name, const char *kinds, void *answer, ...)
         }
         if (v->kind == 'u')
             v->number = (uint32_t)v->number;
-        if (v->kind == 'o' && !object)
-            object = v->pointer;
         if (count)
             append(", ");
         record_value(v);
@@ -206,14 +236,19 @@ static void call(const char *name, const char *kinds, void *answer, ...)
     append(")\n");
 
     for (i = 0; i < count; i++)
-        if (args[i].kind >= 'A' && args[i].kind <= 'Z' && args[i].pointer)
-            memset(args[i].pointer, 0, structs[struct_of(args[i].kind)].size);
-        else if (!getter && args[i].kind != 'h' && args[i].kind >= 'a')
-            keep(member, object, &args[i]);
+        if (args[i].kind >= 'A' && args[i].kind <= 'Z') {
+            if (args[i].pointer)
+                memset(args[i].pointer, 0, structs[struct_of(args[i].kind)].size);
+        } else if (args[i].kind != 'h') {
+            if (!getter)
+                keep(member, key, length, &args[i]);
+            if (args[i].kind != 'p')
+                key[length++] = args[i];
+        }
 
     if (kinds[0] == 'v')
         return;
-    k = kinds[0] == 'h' ? NULL : find(member, object, kinds[0]);
+    k = kinds[0] == 'h' ? NULL : find(member, key, length, kinds[0], 0);
     if (k)
         found = k->value;
     else

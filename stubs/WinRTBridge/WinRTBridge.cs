@@ -13,10 +13,22 @@ namespace WinRTBridge
             return obj == null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(obj)).ToInt64();
         }
 
-        // An array that the engine is to read or fill stays pinned, so that its elements keep their address.
+        // An array that the engine is to read or fill stays pinned, so that its elements keep their address;
+        // an array of references (strings) can't be pinned, and gets a normal handle.
         public static long ArrayToGCHandle(object array)
         {
-            return array == null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(array, GCHandleType.Pinned)).ToInt64();
+            if (array == null)
+                return 0;
+            GCHandle handle;
+            try
+            {
+                handle = GCHandle.Alloc(array, GCHandleType.Pinned);
+            }
+            catch (ArgumentException)
+            {
+                handle = GCHandle.Alloc(array);
+            }
+            return GCHandle.ToIntPtr(handle).ToInt64();
         }
 
         public static void FreeGCHandledObject(long handle)
