@@ -160,12 +160,16 @@ static value copy_of(const value *v)
 
 static int same(const value *a, const value *b)
 {
+    const utf16 *x = a->pointer, *y = b->pointer;
     if (a->kind != b->kind)
         return 0;
-    if (a->kind == 's')
-        return a->pointer && b->pointer ? text_length(a->pointer) == text_length(b->pointer)
-            && !memcmp(a->pointer, b->pointer, text_length(a->pointer) * sizeof(utf16)) : a->pointer == b->pointer;
-    return a->kind == 'f' || a->kind == 'd' ? a->real == b->real : a->number == b->number && a->pointer == b->pointer;
+    if (a->kind == 'f' || a->kind == 'd')
+        return a->real == b->real;
+    if (a->kind != 's' || !x || !y)
+        return a->number == b->number && x == y;
+    while (*x && *x == *y)
+        x++, y++;
+    return *x == *y;
 }
 
 /* The kept value of the member and type whose arguments are the longest run of the given leading arguments; with
