@@ -217,7 +217,7 @@ namespace UnityEngineProxy.Tests
         [Fact]
         public void ApplicationSettingsAndAssets()
         {
-            InternalCalls.PlayerPrefs_CUSTOM_TrySetFloat("volume", 0.75f);
+            Assert.True(InternalCalls.PlayerPrefs_CUSTOM_TrySetFloat("volume", 0.75f));
             InternalCalls.PlayerPrefs_CUSTOM_TrySetFloat("brightness", 0.5f);
             InternalCalls.Caching_Set_Custom_PropMaximumAvailableDiskSpace(1L << 40);
 

@@ -10,8 +10,8 @@
  *    call's own leading arguments, so PlayerPrefs_CUSTOM_GetFloat("volume", 1) meets TrySetFloat("volume", ...) and
  *    Animator_CUSTOM_GetFloatString(animator, "Speed") meets SetFloatString(animator, "Speed", ...) of that animator;
  *  - where nothing was given, the answer is the call's own last argument of the answer's type; else zero, NULL or a
- *    zeroed struct. A GC handle is never kept (the proxy releases it when the call returns), so a handle answer is
- *    a handle of the same call.
+ *    zeroed struct; but a TrySet answers true, as its value is kept. A GC handle is never kept (the proxy releases
+ *    it when the call returns), so a handle answer is a handle of the same call.
  * An object pointer (m_CachedPtr) and any other IntPtr argument are only numbers here: they are never dereferenced.
  * Strings cross as NUL-terminated UTF-16; a string answer is a fresh malloc'd copy, which the .NET marshaller frees.
  * StandIn_TakeRecord hands over the record of the calls, one line each, and clears it.
@@ -259,6 +259,8 @@ static void call(const char *name, const char *kinds, void *answer, ...)
         for (i = 0; i < count; i++)
             if (type_of(args[i].kind) == kinds[0])
                 found = args[i];
+    if (strstr(name, "_TrySet"))
+        found.number = 1; /* a TrySet kept its value above, and answers so */
     switch (kinds[0]) {
     case 'f': *(float *)answer = (float)found.real; break;
     case 'd': *(double *)answer = found.real; break;
