@@ -130,8 +130,8 @@ static void record_value(const value *v)
     append(text);
 }
 
-/* The member is the name less its verb; answers whether the verb is Get. */
-static int member_of(const char *name, char *member)
+/* The member is the name less its verb; answers the verb's first letter (G, g, S, s or T), or 0 where it has none. */
+static char member_of(const char *name, char *member)
 {
     static const char *const verbs[] = {"_TrySet", "_Get", "_Set", "_get", "_set"};
     const char *at, *found = NULL;
@@ -146,7 +146,7 @@ static int member_of(const char *name, char *member)
     if (!found)
         return 0;
     strcpy(member + (found - name) + 1, found + length);
-    return (found[1] | 32) == 'g';
+    return found[1];
 }
 
 /* A value to keep: a string is copied, as the caller's text is gone when the call returns. */
@@ -213,7 +213,8 @@ static void call(const char *name, const char *kinds, void *answer, ...)
 {
     value args[32], key[32], found = {0};
     char member[256];
-    int count = 0, length = 0, i, getter = member_of(name, member);
+    char verb = member_of(name, member);
+    int count = 0, length = 0, i;
     kept *k;
     va_list list;
 
@@ -244,7 +245,7 @@ static void call(const char *name, const char *kinds, void *answer, ...)
             if (args[i].pointer)
                 memset(args[i].pointer, 0, structs[struct_of(args[i].kind)].size);
         } else if (args[i].kind != 'h') {
-            if (!getter)
+            if ((verb | 32) != 'g')
                 keep(member, key, length, &args[i]);
             if (args[i].kind != 'p')
                 key[length++] = args[i];
@@ -259,7 +260,7 @@ static void call(const char *name, const char *kinds, void *answer, ...)
         for (i = 0; i < count; i++)
             if (type_of(args[i].kind) == kinds[0])
                 found = args[i];
-    if (strstr(name, "_TrySet"))
+    if (verb == 'T')
         found.number = 1; /* a TrySet kept its value above, and answers so */
     switch (kinds[0]) {
     case 'f': *(float *)answer = (float)found.real; break;
