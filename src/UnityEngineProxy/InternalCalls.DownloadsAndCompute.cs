@@ -1,8 +1,6 @@
 namespace UnityEngineProxy
 {
     using System;
-    using System.Runtime.CompilerServices;
-    using UnityEngine;
     public static partial class InternalCalls
     {
         public static void Sprite_CUSTOM_OverrideGeometry(System.Object self, System.Object vertices, System.Object triangles){ InternalCalls.PInvokeCalls.Sprite_CUSTOM_OverrideGeometry(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, WinRTBridge.GCHandledObjects.ArrayToGCHandle(vertices), WinRTBridge.GCHandledObjects.ArrayToGCHandle(triangles)); }
