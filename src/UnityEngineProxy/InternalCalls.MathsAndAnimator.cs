@@ -297,7 +297,7 @@ namespace UnityEngineProxy
     public static System.Single Bounds_CUSTOM_INTERNAL_CALL_Internal_SqrDistance(IntPtr m, IntPtr point)
     {
       var __retnVal = PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_SqrDistance(m, point);
-      return (System.Single)__retnVal;
+      return __retnVal;
     }
 
     public unsafe static System.Single Animator_CUSTOM_GetFloatString(System.Object self, System.String name)
@@ -305,80 +305,80 @@ namespace UnityEngineProxy
       fixed (char* __namePtr = name)
       {
         var __retnVal = PInvokeCalls.Animator_CUSTOM_GetFloatString((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)__namePtr);
-        return (System.Single)__retnVal;
+        return __retnVal;
       }
     }
 
     public static System.Single Terrain_CUSTOM_INTERNAL_CALL_SampleHeight(System.Object self, IntPtr worldPosition)
     {
       var __retnVal = PInvokeCalls.Terrain_CUSTOM_INTERNAL_CALL_SampleHeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), worldPosition);
-      return (System.Single)__retnVal;
+      return __retnVal;
     }
 
     public static System.Int32 Mathf_CUSTOM_ClosestPowerOfTwo(System.Int32 paramValue)
     {
       var __retnVal = PInvokeCalls.Mathf_CUSTOM_ClosestPowerOfTwo(paramValue);
-      return (System.Int32)__retnVal;
+      return __retnVal;
     }
 
     public static System.Int32 Mathf_CUSTOM_NextPowerOfTwo(System.Int32 paramValue)
     {
       var __retnVal = PInvokeCalls.Mathf_CUSTOM_NextPowerOfTwo(paramValue);
-      return (System.Int32)__retnVal;
+      return __retnVal;
     }
 
     public static System.Int32 SortingLayer_CUSTOM_GetLayerValueFromID(System.Int32 id)
     {
       var __retnVal = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromID(id);
-      return (System.Int32)__retnVal;
+      return __retnVal;
     }
 
     public static System.Int32 HumanTrait_CUSTOM_BoneFromMuscle(System.Int32 i)
     {
       var __retnVal = PInvokeCalls.HumanTrait_CUSTOM_BoneFromMuscle(i);
-      return (System.Int32)__retnVal;
+      return __retnVal;
     }
 
     public static System.Int32 HumanTrait_CUSTOM_GetParentBone(System.Int32 i)
     {
       var __retnVal = PInvokeCalls.HumanTrait_CUSTOM_GetParentBone(i);
-      return (System.Int32)__retnVal;
+      return __retnVal;
     }
 
     public static System.Single Mathf_CUSTOM_GammaToLinearSpace(System.Single paramValue)
     {
       var __retnVal = PInvokeCalls.Mathf_CUSTOM_GammaToLinearSpace(paramValue);
-      return (System.Single)__retnVal;
+      return __retnVal;
     }
 
     public static System.Single Mathf_CUSTOM_LinearToGammaSpace(System.Single paramValue)
     {
       var __retnVal = PInvokeCalls.Mathf_CUSTOM_LinearToGammaSpace(paramValue);
-      return (System.Single)__retnVal;
+      return __retnVal;
     }
 
     public static System.Single Mathf_CUSTOM_PerlinNoise(System.Single x, System.Single y)
     {
       var __retnVal = PInvokeCalls.Mathf_CUSTOM_PerlinNoise(x, y);
-      return (System.Single)__retnVal;
+      return __retnVal;
     }
 
     public static System.Single Random_CUSTOM_Range(System.Single min, System.Single max)
     {
       var __retnVal = PInvokeCalls.Random_CUSTOM_Range(min, max);
-      return (System.Single)__retnVal;
+      return __retnVal;
     }
 
     public static System.UInt16 Mathf_CUSTOM_FloatToHalf(System.Single val)
     {
       var __retnVal = PInvokeCalls.Mathf_CUSTOM_FloatToHalf(val);
-      return (System.UInt16)__retnVal;
+      return __retnVal;
     }
 
     public static System.Single Mathf_CUSTOM_HalfToFloat(System.UInt16 val)
     {
       var __retnVal = PInvokeCalls.Mathf_CUSTOM_HalfToFloat(val);
-      return (System.Single)__retnVal;
+      return __retnVal;
     }
 
     public unsafe static System.Object Resources_CUSTOM_GetBuiltinResource(System.Type type, System.String path)
@@ -514,19 +514,19 @@ namespace UnityEngineProxy
     public static System.Boolean ShaderVariantCollection_CUSTOM_AddInternal(System.Object self, System.Object shader, System.Int32 passType, System.Object keywords)
     {
       var __retnVal = PInvokeCalls.ShaderVariantCollection_CUSTOM_AddInternal((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)(shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : System.IntPtr.Zero), passType, GCHandledObjects.ArrayToGCHandle(keywords));
-      return (System.Boolean)__retnVal;
+      return __retnVal;
     }
 
     public static System.Boolean ShaderVariantCollection_CUSTOM_RemoveInternal(System.Object self, System.Object shader, System.Int32 passType, System.Object keywords)
     {
       var __retnVal = PInvokeCalls.ShaderVariantCollection_CUSTOM_RemoveInternal((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)(shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : System.IntPtr.Zero), passType, GCHandledObjects.ArrayToGCHandle(keywords));
-      return (System.Boolean)__retnVal;
+      return __retnVal;
     }
 
     public static System.Boolean ShaderVariantCollection_CUSTOM_ContainsInternal(System.Object self, System.Object shader, System.Int32 passType, System.Object keywords)
     {
       var __retnVal = PInvokeCalls.ShaderVariantCollection_CUSTOM_ContainsInternal((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), (System.IntPtr)(shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : System.IntPtr.Zero), passType, GCHandledObjects.ArrayToGCHandle(keywords));
-      return (System.Boolean)__retnVal;
+      return __retnVal;
     }
 
     public static System.Boolean NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(IntPtr sourcePosition, IntPtr targetPosition, System.Int32 areaMask, System.Object path)
@@ -534,7 +534,7 @@ namespace UnityEngineProxy
       var __pathHandle = GCHandledObjects.ObjectToGCHandle(path);
       var __retnVal = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(sourcePosition, targetPosition, areaMask, __pathHandle);
       GCHandledObjects.FreeGCHandledObject(__pathHandle);
-      return (System.Boolean)__retnVal;
+      return __retnVal;
     }
 
     public static void ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(System.Object shader, System.Int32 passType, System.Object keywords)

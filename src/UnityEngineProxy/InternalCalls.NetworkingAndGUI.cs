@@ -144,7 +144,7 @@ namespace UnityEngineProxy
         public static System.Char Event_Get_Custom_PropCharacter(System.Object self)
         {
             System.Int64 handle_self = GCHandledObjects.ObjectToGCHandle(self);
-            System.Char returnValue = (System.Char)InternalCalls.PInvokeCalls.Event_Get_Custom_PropCharacter(handle_self);
+            System.Char returnValue = InternalCalls.PInvokeCalls.Event_Get_Custom_PropCharacter(handle_self);
             GCHandledObjects.FreeGCHandledObject(handle_self);
             return returnValue;
         }

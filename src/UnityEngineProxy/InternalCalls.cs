@@ -516,103 +516,103 @@ namespace UnityEngineProxy
         public static object SystemInfo_Get_Custom_PropOperatingSystem()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropOperatingSystem();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object SystemInfo_Get_Custom_PropProcessorType()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropProcessorType();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object SystemInfo_Get_Custom_PropGraphicsDeviceName()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceName();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object SystemInfo_Get_Custom_PropGraphicsDeviceVendor()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendor();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object SystemInfo_Get_Custom_PropGraphicsDeviceVersion()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVersion();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object SystemInfo_Get_Custom_PropDeviceUniqueIdentifier()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropDeviceUniqueIdentifier();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object SystemInfo_Get_Custom_PropDeviceName()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropDeviceName();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object SystemInfo_Get_Custom_PropDeviceModel()
         {
             var retValue = PInvokeCalls.SystemInfo_Get_Custom_PropDeviceModel();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Profiler_Get_Custom_PropLogFile()
         {
             var retValue = PInvokeCalls.Profiler_Get_Custom_PropLogFile();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropLoadedLevelName()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropLoadedLevelName();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropDataPath()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropDataPath();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropStreamingAssetsPath()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropStreamingAssetsPath();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropPersistentDataPath()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropPersistentDataPath();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropTemporaryCachePath()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropTemporaryCachePath();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropSrcValue()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropSrcValue();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropAbsoluteURL()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropAbsoluteURL();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
 
         public static object Application_Get_Custom_PropUnityVersion()
         {
             var retValue = PInvokeCalls.Application_Get_Custom_PropUnityVersion();
-            return retValue == null ? "" : (object)retValue;
+            return retValue == null ? "" : retValue;
         }
     } //class InternalCalls
 } //namespace UnityEngineProxy
