@@ -11,9 +11,9 @@ unsafe
 {
 fixed (char* methodNamePtr = methodName)
 {
-long paramValue0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
-var outputValue = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValue0));
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValue0);
+long paramValueHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
+var outputValue = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValueHandle));
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                                 return outputValue;
                              }
 }
@@ -123,38 +123,38 @@ public static object LocationService_Get_Custom_PropLastData(object self)
 unsafe
 {
 var resultUnsafe = stackalloc UnityEngine.LocationInfo[1];
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.LocationService_Get_Custom_PropLastData((IntPtr)resultUnsafe, self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.LocationService_Get_Custom_PropLastData((IntPtr)resultUnsafe, selfHandle);
 var outputValue = resultUnsafe[0];
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 return outputValue;
 }
 }
 public static void LocationService_CUSTOM_Start(object self, float desiredAccuracyInMeters, float updateDistanceInMeters)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.LocationService_CUSTOM_Start(self0, desiredAccuracyInMeters, updateDistanceInMeters);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.LocationService_CUSTOM_Start(selfHandle, desiredAccuracyInMeters, updateDistanceInMeters);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static double Compass_Get_Custom_PropTimestamp(object self)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-var outputValue = InternalCalls.PInvokeCalls.Compass_Get_Custom_PropTimestamp(self0);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+var outputValue = InternalCalls.PInvokeCalls.Compass_Get_Custom_PropTimestamp(selfHandle);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 return outputValue;
 }
 public static double DirectorPlayer_CUSTOM_GetTime(object self)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-var outputValue = InternalCalls.PInvokeCalls.DirectorPlayer_CUSTOM_GetTime(self0);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+var outputValue = InternalCalls.PInvokeCalls.DirectorPlayer_CUSTOM_GetTime(selfHandle);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 return outputValue;
 }
 public static double Playable_Get_Custom_PropTime(object self)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-var outputValue = InternalCalls.PInvokeCalls.Playable_Get_Custom_PropTime(self0);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+var outputValue = InternalCalls.PInvokeCalls.Playable_Get_Custom_PropTime(selfHandle);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 return outputValue;
 }
 public static object Object_CUSTOM_INTERNAL_CALL_Internal_InstantiateSingle(object data, IntPtr pos, IntPtr rot)
@@ -168,9 +168,9 @@ unsafe
 {
 fixed (char* methodNamePtr = methodName)
 {
-long paramValue0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
-InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValue0, options);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValue0);
+long paramValueHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
+InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValueHandle, options);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
 }
 }
@@ -180,9 +180,9 @@ unsafe
 {
 fixed (char* methodNamePtr = methodName)
 {
-long paramValue0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
-InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValue0, options);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValue0);
+long paramValueHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
+InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValueHandle, options);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
 }
 }
@@ -192,9 +192,9 @@ unsafe
 {
 fixed (char* methodNamePtr = methodName)
 {
-long parameter0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(parameter);
-InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, parameter0, options);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(parameter0);
+long parameterHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(parameter);
+InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, parameterHandle, options);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(parameterHandle);
                 }
 }
 }
@@ -204,9 +204,9 @@ unsafe
 {
 fixed (char* methodNamePtr = methodName)
 {
-long paramValue0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
-InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValue0, options);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValue0);
+long paramValueHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
+InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValueHandle, options);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
 }
 }
@@ -216,9 +216,9 @@ unsafe
 {
 fixed (char* methodNamePtr = methodName)
 {
-long paramValue0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
-InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValue0, options);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValue0);
+long paramValueHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue);
+InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, paramValueHandle, options);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
 }
 }
@@ -228,9 +228,9 @@ unsafe
 {
 fixed (char* methodNamePtr = methodName)
 {
-long parameter0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(parameter);
-InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, parameter0, options);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(parameter0);
+long parameterHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(parameter);
+InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)methodNamePtr, parameterHandle, options);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(parameterHandle);
                 }
 }
 }
@@ -241,9 +241,9 @@ return outputValue;
 }
 public static object GameObject_CUSTOM_GetComponentsInternal(object self, Type type, bool useSearchTypeAsArrayReturnType, bool recursive, bool includeInactive, bool reverse, object resultList)
 {
-long resultList0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(resultList);
-var outputValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.GameObject_CUSTOM_GetComponentsInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, WinRTBridge.TypeInformation.GetTypeIdFromType(type), useSearchTypeAsArrayReturnType, recursive, includeInactive, reverse, resultList0));
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(resultList0);
+long resultListHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(resultList);
+var outputValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.GameObject_CUSTOM_GetComponentsInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, WinRTBridge.TypeInformation.GetTypeIdFromType(type), useSearchTypeAsArrayReturnType, recursive, includeInactive, reverse, resultListHandle));
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(resultListHandle);
 return outputValue;
 }
 public static int Random_CUSTOM_RandomRangeInt(int min, int max)
@@ -396,19 +396,19 @@ return outputValue;
 }
 public static void Physics_CUSTOM_IgnoreCollision(object collider1, object collider2, bool ignore)
 {
-long collider10 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider1);
-long collider20 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider2);
-InternalCalls.PInvokeCalls.Physics_CUSTOM_IgnoreCollision(collider10, collider20, ignore);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider10);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider20);
+long collider1Handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider1);
+long collider2Handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider2);
+InternalCalls.PInvokeCalls.Physics_CUSTOM_IgnoreCollision(collider1Handle, collider2Handle, ignore);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider1Handle);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider2Handle);
 }
 public static void Physics2D_CUSTOM_IgnoreCollision(object collider1, object collider2, bool ignore)
 {
-long collider10 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider1);
-long collider20 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider2);
-InternalCalls.PInvokeCalls.Physics2D_CUSTOM_IgnoreCollision(collider10, collider20, ignore);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider10);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider20);
+long collider1Handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider1);
+long collider2Handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider2);
+InternalCalls.PInvokeCalls.Physics2D_CUSTOM_IgnoreCollision(collider1Handle, collider2Handle, ignore);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider1Handle);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider2Handle);
 }
 public static void Physics_CUSTOM_IgnoreLayerCollision(int layer1, int layer2, bool ignore)
 {
@@ -449,79 +449,79 @@ return outputValue;
 }
 public static void Collider_Set_Custom_PropContactOffset(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.Collider_Set_Custom_PropContactOffset(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.Collider_Set_Custom_PropContactOffset(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void AnimationState_Set_Custom_PropWeight(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropWeight(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropWeight(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void AnimationState_Set_Custom_PropTime(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropTime(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropTime(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void AnimationState_Set_Custom_PropNormalizedTime(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropNormalizedTime(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropNormalizedTime(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void AnimationState_Set_Custom_PropSpeed(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropSpeed(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropSpeed(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void AnimationState_Set_Custom_PropNormalizedSpeed(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropNormalizedSpeed(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropNormalizedSpeed(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void Event_Set_Custom_PropPressure(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.Event_Set_Custom_PropPressure(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.Event_Set_Custom_PropPressure(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void GUIStyle_Set_Custom_PropFixedWidth(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.GUIStyle_Set_Custom_PropFixedWidth(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.GUIStyle_Set_Custom_PropFixedWidth(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void GUIStyle_Set_Custom_PropFixedHeight(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.GUIStyle_Set_Custom_PropFixedHeight(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.GUIStyle_Set_Custom_PropFixedHeight(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(object self, float factor)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(self0, factor);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(selfHandle, factor);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static void AnimationClipPlayable_Set_Custom_PropSpeed(object self, float paramValue)
 {
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.AnimationClipPlayable_Set_Custom_PropSpeed(self0, paramValue);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.AnimationClipPlayable_Set_Custom_PropSpeed(selfHandle, paramValue);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 }
 public static object Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(object self, IntPtr position)
 {
 unsafe
 {
 var resultUnsafe = stackalloc UnityEngine.Vector3[1];
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds((IntPtr)resultUnsafe, self0, position);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds((IntPtr)resultUnsafe, selfHandle, position);
 var outputValue = resultUnsafe[0];
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 return outputValue;
 }
 }
@@ -530,10 +530,10 @@ public static object RectOffset_CUSTOM_INTERNAL_CALL_Add(object self, IntPtr rec
 unsafe
 {
 var resultUnsafe = stackalloc UnityEngine.Rect[1];
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add((IntPtr)resultUnsafe, self0, rect);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add((IntPtr)resultUnsafe, selfHandle, rect);
 var outputValue = resultUnsafe[0];
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 return outputValue;
 }
 }
@@ -542,18 +542,18 @@ public static object RectOffset_CUSTOM_INTERNAL_CALL_Remove(object self, IntPtr 
 unsafe
 {
 var resultUnsafe = stackalloc UnityEngine.Rect[1];
-long self0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Remove((IntPtr)resultUnsafe, self0, rect);
+long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Remove((IntPtr)resultUnsafe, selfHandle, rect);
 var outputValue = resultUnsafe[0];
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(self0);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
 return outputValue;
 }
 }
 public static bool Collider_CUSTOM_INTERNAL_CALL_Internal_Raycast(object col, IntPtr ray, IntPtr hitInfo, float maxDistance)
 {
-long col0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(col);
-var outputValue = InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_Internal_Raycast(col0, ray, hitInfo, maxDistance);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(col0);
+long colHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(col);
+var outputValue = InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_Internal_Raycast(colHandle, ray, hitInfo, maxDistance);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(colHandle);
 return outputValue;
 }
 public static void WheelCollider_CUSTOM_ConfigureVehicleSubsteps(object self, float speedThreshold, int stepsBelowThreshold, int stepsAboveThreshold)
@@ -562,9 +562,9 @@ InternalCalls.PInvokeCalls.WheelCollider_CUSTOM_ConfigureVehicleSubsteps(self !=
 }
 public static void RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoord(IntPtr output, object col, IntPtr uv, IntPtr point, int face, int index)
 {
-long col0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(col);
-InternalCalls.PInvokeCalls.RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoord(output, col0, uv, point, face, index);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(col0);
+long colHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(col);
+InternalCalls.PInvokeCalls.RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoord(output, colHandle, uv, point, face, index);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(colHandle);
 }
 public static void Cloth_CUSTOM_SetEnabledFading(object self, bool enabled, float interpolationTime)
 {
@@ -572,11 +572,11 @@ InternalCalls.PInvokeCalls.Cloth_CUSTOM_SetEnabledFading(self != null ? ((UnityE
 }
 public static bool Physics2D_CUSTOM_GetIgnoreCollision(object collider1, object collider2)
 {
-long collider10 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider1);
-long collider20 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider2);
-var outputValue = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetIgnoreCollision(collider10, collider20);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider10);
-                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider20);
+long collider1Handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider1);
+long collider2Handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider2);
+var outputValue = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetIgnoreCollision(collider1Handle, collider2Handle);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider1Handle);
+                                WinRTBridge.GCHandledObjects.FreeGCHandledObject(collider2Handle);
 return outputValue;
 }
 }
