@@ -729,7 +729,7 @@ namespace UnityEngineProxy
             fixed (char* characters_ = characters)
             {
                 PInvokeCalls.Font_CUSTOM_RequestCharactersInTexture(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(characters_), size, style);
-            };
+            }
         }
 
         public static void Graphics_CUSTOM_Internal_SetMRTFullSetup(
